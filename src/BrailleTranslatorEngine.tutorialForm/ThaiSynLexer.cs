@@ -19,6 +19,8 @@ using NoViableAltForCharException	= antlr.NoViableAltForCharException;
 using TokenStream 				= antlr.TokenStream;
 using LexerSharedInputState 	= antlr.LexerSharedInputState;
 
+namespace BrailleTranslatorEngine
+{
 public partial class ThaiSynLexer : CharScanner, TokenStream
 {
 public ThaiSynLexer(Stream ins) : this(new ByteBuffer(ins))
@@ -40,4 +42,5 @@ public ThaiSynLexer(LexerSharedInputState state) : base(state)
 		setCaseSensitive(true);
 		literals = new Hashtable(GREEK_SMALL_LETTER_DELTA, (float) 0.4, null, Comparer.Default);
 	}
+}
 }

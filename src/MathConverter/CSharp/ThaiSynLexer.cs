@@ -15,7 +15,7 @@ using SemanticException = antlr.SemanticException;
 using RecognitionException = antlr.RecognitionException;
 using NoViableAltForCharException = antlr.NoViableAltForCharException;
 using MismatchedCharException = antlr.MismatchedCharException;
-namespace BrailleSynthesisMTE {
+namespace BrailleTranslatorEngine {
 	public 	partial class ThaiSynLexer : antlr.CharScanner, TokenStream
 	{
 		public override IToken nextToken()

@@ -1,0 +1,15 @@
+// Stand-in for the ANTLR 2 C# runtime, which no registry serves: written for this project.
+// The project's files name these types only in a using line, so they are declared empty.
+namespace antlr
+{
+	public class CharQueue { }
+
+	public class CommonAST { }
+
+	public class Runtime { }
+}
+
+namespace antlr.collections.impl
+{
+	public class BitSet { }
+}
