@@ -16,7 +16,7 @@ namespace antlr
 		public readonly int column;
 
 		public RecognitionException(string message, int line, int column)
-			: base("line " + line + ", column " + column + ": " + message)
+			: base(message + " at line " + line + ", column " + column)
 		{
 			this.line = line;
 			this.column = column;
