@@ -14,7 +14,7 @@ for (string input = Console.ReadLine(); input != null; input = Console.ReadLine(
 {
 	lineNumber++;
 	var line = new DataProcessingStruct(input);
-	var lexer = new ThaiSynLexer(new StringReader(line.Line));
+	var lexer = new ThaiSynLexer(new LexerSharedInputState(new CharBuffer(new StringReader(line.Line))) { line = lineNumber });
 	try
 	{
 		for (IToken token = lexer.nextToken(); token.Type != Token.EOF_TYPE; token = lexer.nextToken())

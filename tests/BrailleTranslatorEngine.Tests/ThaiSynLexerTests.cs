@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -89,5 +90,21 @@ public class ThaiSynLexerTests
 		Assert.NotEmpty(parserTypes);
 		foreach (var field in parserTypes)
 			Assert.Equal((field.Name, field.GetValue(null)), (field.Name, typeof(ThaiSynLexer).GetField(field.Name)?.GetValue(null)));
+	}
+
+	[Fact]
+	public void ExampleTokenizesEachLineAndNamesTheLineOfARejectedCharacter()
+	{
+		var output = new StringWriter();
+		var errors = new StringWriter();
+		Console.SetIn(new StringReader("ก1\nx¿\n"));
+		Console.SetOut(output);
+		Console.SetError(errors);
+
+		var exitCode = Assembly.Load("Tokenize").EntryPoint.Invoke(null, new object[] { new string[0] });
+
+		Assert.Equal(1, exitCode);
+		Assert.Equal("KO_KAI ก\nONE 1\nLATIN_SMALL_LETTER x\n", output.ToString().Replace("\r\n", "\n"));
+		Assert.StartsWith("line 2: unexpected char '¿' (U+00BF) at line 2, column 2", errors.ToString());
 	}
 }
