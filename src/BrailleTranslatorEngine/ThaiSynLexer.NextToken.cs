@@ -1,6 +1,6 @@
 using System;
 using antlr.collections.impl;
-using CharBuffer = antlr.CharQueue;
+using CharBuffer = antlr.CharBuffer;
 using TokenStreamException = antlr.TokenStreamException;
 using TokenStreamIOException = antlr.TokenStreamIOException;
 using TokenStreamRecognitionException = antlr.TokenStreamRecognitionException;

@@ -2,8 +2,6 @@
 // The project's files name these types only in a using line, so they are declared empty.
 namespace antlr
 {
-	public class CharQueue { }
-
 	public class CommonAST { }
 
 	public class Runtime { }
