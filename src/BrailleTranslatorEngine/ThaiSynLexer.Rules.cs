@@ -1,5 +1,4 @@
 using Token = antlr.Token;
-using Runtime = antlr.Runtime;
 using CommonAST = antlr.CommonAST;
 using antlr;
 

@@ -3,8 +3,6 @@
 namespace antlr
 {
 	public class CommonAST { }
-
-	public class Runtime { }
 }
 
 namespace antlr.collections.impl
