@@ -1,6 +1,5 @@
 namespace BrailleTranslatorEngine
 {
-using antlr = global::antlr;
 public 	partial class ThaiSynLexer : antlr.CharScanner	, antlr.TokenStream
  {
 	public const int EOF = 1;
